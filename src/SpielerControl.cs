@@ -236,7 +236,7 @@ namespace CSharpProjekt
         {
             // alle Karten aus den KarteControls entfernen:
             for (int i = kartenControls.Count - 1; i >= 0; i--)
-                ((kartenControls[i] as KarteControl).KarteEntfernen());
+                (kartenControls[i] as KarteControl).KarteEntfernen();
         }
 
 
