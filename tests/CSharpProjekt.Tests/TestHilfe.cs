@@ -28,7 +28,7 @@ namespace CSharpProjekt.Tests
         }
 
         /// <summary>
-        /// Starts a game on the window as NeuesSpielDialog does; spieler2 null plays the computer.
+        /// Starts a game on the window as NeuesSpielDialog does; name2 null makes player 2 the computer.
         /// </summary>
         public static Spiel Starten(Form1 form, String name2 = "Bert")
         {
