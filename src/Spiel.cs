@@ -94,10 +94,10 @@ namespace CSharpProjekt
                     if (karte is AktionsKarte)
                         spieler.Aktionen -= 1;
                     spieler.Handkarten.Remove(karte);
-                    spieler.Control.LabelsAktualisieren();
-                    spieler.Gegner.Control.LabelsAktualisieren();
                 }
             }
+            spieler.Control.LabelsAktualisieren();
+            spieler.Gegner.Control.LabelsAktualisieren();
             ComputerKartenVerbergen(spieler);
             RundeBeenden(spieler);
         }

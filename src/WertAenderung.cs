@@ -40,19 +40,22 @@ namespace CSharpProjekt
                 case SpielerVariablen.nahrung:
                 case SpielerVariablen.gold:
                 case SpielerVariablen.stein:
-                    int rohstoff = variable - SpielerVariablen.nahrung;
-                    ziel.Rohstoffe[rohstoff] = Math.Max(0, ziel.Rohstoffe[rohstoff] + wert);
+                    Ändern(ziel.Rohstoffe, variable - SpielerVariablen.nahrung);
                     break;
                 case SpielerVariablen.feld:
                 case SpielerVariablen.mine:
                 case SpielerVariablen.steinbruch:
-                    int prod = variable - SpielerVariablen.feld;
-                    ziel.Prod[prod] = Math.Max(0, ziel.Prod[prod] + wert);
+                    Ändern(ziel.Prod, variable - SpielerVariablen.feld);
                     break;
                 default:
                     EinheitenÄndern(ziel.Armee, (Truppen)(variable - SpielerVariablen.schwert));
                     break;
             }
+        }
+
+        private void Ändern(int[] werte, int index)
+        {
+            werte[index] = Math.Max(0, werte[index] + wert);
         }
 
         private void EinheitenÄndern(Armee armee, Truppen typ)
