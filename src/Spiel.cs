@@ -2,8 +2,8 @@
  * One game of two players on the two panels of Form1. The constructor links the players to each
  * other and to their panels, deals five cards each and starts the first player's turn. A turn adds
  * the production to the stock, sets one Aktion and draws a card; the computer's turn then plays by
- * itself and hands the turn back. RundeBeenden passes the turn on, or ends the game once a city
- * has no Lebenspunkte left.
+ * itself, once the event that began it has finished, and hands the turn back. RundeBeenden passes
+ * the turn on, or ends the game once a city has no Lebenspunkte left.
  */
 using System;
 using System.Collections.Generic;
@@ -76,8 +76,10 @@ namespace CSharpProjekt
             spieler.Control.LabelsAktualisieren();
             spieler.Gegner.Control.LabelsAktualisieren();
 
+            // Queued, so the click that ended the human's round (e.g. Abwerfen, which empties its
+            // card slot afterwards) has finished before the computer plays and the human draws again.
             if (!spieler.Menschlich)
-                ComputerZugAusführen(spieler);
+                form.BeginInvoke(new Action(() => ComputerZugAusführen(spieler)));
         }
 
         /// <summary>

@@ -28,6 +28,16 @@ namespace CSharpProjekt.Tests
             return control.KartenControls.Cast<Control>().Any(k => k.Visible);
         }
 
+        /// <summary>
+        /// The computer's hand is emptied and every draw is now a Steuererhöhung: 2 Nahrung for
+        /// 5 Gold, one Aktion, so the computer plays it and never attacks.
+        /// </summary>
+        private static void SteuererhöhungZiehen(Spiel spiel, Spieler computer)
+        {
+            computer.Handkarten.Clear();
+            typeof(Spiel).GetField("rand", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(spiel, new FesteZahl(12));
+        }
+
         [Fact]
         public void Neues_Spiel_über_den_Dialog()
         {
@@ -107,11 +117,10 @@ namespace CSharpProjekt.Tests
             Spiel spiel = TestHilfe.Starten(form, null);
             Spieler anna = form.SpielerControl1.Spieler;
             Spieler computer = anna.Gegner;
-            computer.Handkarten.Clear();
-            // Every draw is now a Steuererhöhung: 2 Nahrung for 5 Gold, one Aktion.
-            typeof(Spiel).GetField("rand", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(spiel, new FesteZahl(12));
+            SteuererhöhungZiehen(spiel, computer);
 
             TestHilfe.Klicken(RundeBeenden(form.SpielerControl1));
+            Application.DoEvents();
 
             Assert.Empty(computer.Handkarten);
             Assert.Equal(new[] { 5, 12, 7 }, computer.Rohstoffe);
@@ -120,6 +129,25 @@ namespace CSharpProjekt.Tests
             Assert.Equal(7, anna.Handkarten.Count);
             Assert.Equal(1, anna.Aktionen);
             Assert.True(RundeBeenden(form.SpielerControl1).Enabled);
+        }
+
+        [Fact]
+        public void Abwerfen_aus_voller_Hand_gegen_den_Computer_zeigt_die_neue_Karte()
+        {
+            Spiel spiel = TestHilfe.Starten(form, null);
+            Spieler anna = form.SpielerControl1.Spieler;
+            SteuererhöhungZiehen(spiel, anna.Gegner);
+            TestHilfe.Klicken(RundeBeenden(form.SpielerControl1));
+            Application.DoEvents();
+            Assert.Equal(7, anna.Handkarten.Count);
+
+            TestHilfe.Klicken(form.SpielerControl1.Zuordnung.First(z => z.Key.Karte != null).Value);
+            Application.DoEvents();
+
+            List<KarteControl> gefüllt = form.SpielerControl1.KartenControls.Cast<KarteControl>().Where(k => k.Karte != null).ToList();
+            Assert.Equal(7, gefüllt.Count);
+            Assert.Empty(anna.Handkarten.Except(gefüllt.Select(k => k.Karte)));
+            Assert.All(gefüllt, k => Assert.True(k.Visible && form.SpielerControl1.Zuordnung[k].Enabled));
         }
 
         [Fact]
