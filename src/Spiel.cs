@@ -1,9 +1,10 @@
 /*
  * One game of two players on the two panels of Form1. The constructor links the players to each
  * other and to their panels, deals five cards each and starts the first player's turn. A turn adds
- * the production to the stock, sets one Aktion and draws a card; the computer's turn then plays by
- * itself, once the event that began it has finished, and hands the turn back. RundeBeenden passes
- * the turn on, or ends the game once a city has no Lebenspunkte left.
+ * the production to the stock, sets one Aktion and draws a card, which the computer's panel hides;
+ * the computer's turn then plays by itself, once the event that began it has finished, and hands
+ * the turn back. RundeBeenden passes the turn on, or ends the game once a city has no Lebenspunkte
+ * left.
  */
 using System;
 using System.Collections.Generic;
@@ -69,6 +70,8 @@ namespace CSharpProjekt
                 spieler.Control.setSpielerControlsEnabled(true);
                 spieler.Control.NichtSpielbareKartenControlsDisablen();
             }
+            else
+                ComputerKartenVerbergen(spieler);
             spieler.Gegner.Control.setSpielerControlsEnabled(false);
             // Two humans share the screen, so the waiting one's hand is hidden.
             if (spieler.Menschlich && spieler.Gegner.Menschlich)
@@ -100,7 +103,6 @@ namespace CSharpProjekt
             }
             spieler.Control.LabelsAktualisieren();
             spieler.Gegner.Control.LabelsAktualisieren();
-            ComputerKartenVerbergen(spieler);
             RundeBeenden(spieler);
         }
 

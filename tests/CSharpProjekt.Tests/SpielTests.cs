@@ -120,6 +120,8 @@ namespace CSharpProjekt.Tests
             SteuererhöhungZiehen(spiel, computer);
 
             TestHilfe.Klicken(RundeBeenden(form.SpielerControl1));
+            // The computer has drawn; its queued turn has not run yet.
+            Assert.False(KartenSichtbar(form.SpielerControl2));
             Application.DoEvents();
 
             Assert.Empty(computer.Handkarten);
