@@ -96,6 +96,8 @@ namespace CSharpProjekt
                 if (karte.prüfeObAusreichendRohstoffeVorhanden(spieler) && (!(karte is AktionsKarte) || spieler.Aktionen >= 1))
                 {
                     karte.Ausführen(spieler);
+                    // Hides the cards a played card draws (Fortschritt, Meuchelmörder).
+                    ComputerKartenVerbergen(spieler);
                     if (karte is AktionsKarte)
                         spieler.Aktionen -= 1;
                     spieler.Handkarten.Remove(karte);

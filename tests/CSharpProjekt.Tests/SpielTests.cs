@@ -134,6 +134,22 @@ namespace CSharpProjekt.Tests
         }
 
         [Fact]
+        public void Computer_zeigt_die_Karten_nicht_die_er_in_seinem_Zug_zieht()
+        {
+            Spiel spiel = TestHilfe.Starten(form, null);
+            Spieler computer = form.SpielerControl1.Spieler.Gegner;
+            SteuererhöhungZiehen(spiel, computer);
+            computer.Handkarten.Add(new Fortschritt());
+
+            TestHilfe.Klicken(RundeBeenden(form.SpielerControl1));
+            Application.DoEvents();
+
+            // Fortschritt drew two cards, which the computer keeps for its next turn.
+            Assert.Equal(2, computer.Handkarten.Count);
+            Assert.False(KartenSichtbar(form.SpielerControl2));
+        }
+
+        [Fact]
         public void Abwerfen_aus_voller_Hand_gegen_den_Computer_zeigt_die_neue_Karte()
         {
             Spiel spiel = TestHilfe.Starten(form, null);
