@@ -9,6 +9,11 @@ namespace CSharpProjekt
     class KartenBonus : IAttribut
     {
         int anzahlKarten;
+        /// <summary>
+        /// One generator for every draw card, so that two draws within the same clock tick do not
+        /// repeat the same cards.
+        /// </summary>
+        static Random rand = new Random();
 
         public KartenBonus(int anzahlKarten)
         {
@@ -17,7 +22,6 @@ namespace CSharpProjekt
 
         public void Ausführen(Spieler spieler)
         {
-            Random rand = new Random();
             for(int i=0; i<anzahlKarten; i++)
             {
                 spieler.KarteZiehen(rand);
