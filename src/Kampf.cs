@@ -92,7 +92,6 @@ namespace CSharpProjekt
             // defender's defence points.
             kampfKraftAngreifer = angreifer.Armee.AngriffsPunkte() + angriffsBonus;
             kampfKraftVerteidiger = verteidiger.Armee.VersteidigungsPunkte();
-            int differenz = this.kampfKraftAngreifer - this.kampfKraftVerteidiger;
             // A tie counts as a loss for the defender: e.g. 7 against 7 makes the defender the
             // loser, and only the loser suffers the pursuit roll.
             Spieler verlierer = kampfKraftAngreifer < kampfKraftVerteidiger? angreifer : verteidiger;
@@ -133,7 +132,6 @@ namespace CSharpProjekt
             // losses only follow when the attacker's strength is positive.
             if (verteidiger.Armee.Einheiten.Count > 0)
             {
-                int verhältnis = kampfKraftAngreifer - kampfKraftVerteidiger;
                 verlusteAngriff = angreifer.Armee.VerlusteErleiden(kampfKraftVerteidiger, rand);
                 if (kampfKraftAngreifer > 0)
                 {
