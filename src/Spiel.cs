@@ -19,7 +19,7 @@ namespace CSharpProjekt
         private Spieler spieler1;
         private Spieler spieler2;
         /// <summary>
-        /// One generator for every draw of the game.
+        /// One generator for the deal and the draw at the start of each turn (draw cards use KartenBonus's own).
         /// </summary>
         private Random rand;
 
